@@ -1,0 +1,6 @@
+namespace devDept.Geometry
+{
+	internal sealed class Point3D
+	{
+	}
+}
