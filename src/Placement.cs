@@ -12,6 +12,6 @@ internal struct Placement
     public override string ToString()
     {
         // Y is passed before X; the pattern's placeholders rely on this order.
-        return string.Format(StringResources.era(-1013453155), (object)Occupant, (object)Y, (object)X);
+        return string.Format(StringResources.era(-1013453155), Occupant, Y, X);
     }
 }
