@@ -20,17 +20,17 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Replaces only the reference; the other corner is not revalidated.
 		/// </summary>
-		public void MinCorner(devDept.Geometry.Point3D a)
+		public void MinCorner(devDept.Geometry.Point3D corner)
 		{
-			_minCorner = a;
+			_minCorner = corner;
 		}
 		public devDept.Geometry.Point3D MaxCorner()
 		{
 			return _maxCorner;
 		}
-		public void MaxCorner(devDept.Geometry.Point3D a)
+		public void MaxCorner(devDept.Geometry.Point3D corner)
 		{
-			_maxCorner = a;
+			_maxCorner = corner;
 		}
 	}
 }
